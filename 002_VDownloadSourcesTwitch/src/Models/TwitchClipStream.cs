@@ -1,0 +1,5 @@
+namespace VDownload.Sources.Twitch.Models;
+
+public class TwitchClipStream
+{
+}
