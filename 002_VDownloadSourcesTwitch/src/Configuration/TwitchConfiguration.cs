@@ -1,0 +1,5 @@
+namespace VDownload.Sources.Twitch.Configuration;
+
+public class TwitchConfiguration
+{
+}
