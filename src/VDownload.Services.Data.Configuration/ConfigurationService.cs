@@ -17,8 +17,8 @@ namespace VDownload.Services.Data.Configuration
 		{
 			// Get returns null when the section is missing or empty, so the null-forgiving
 			// operator lets Common and Twitch end up null despite their non-nullable types.
-			Common  = configuration.GetSection("common") .Get<CommonConfiguration>()!;
-			Twitch  = configuration.GetSection("twitch") .Get<TwitchConfiguration>()!;
+			Common = configuration.GetSection("common").Get<CommonConfiguration>()!;
+			Twitch = configuration.GetSection("twitch").Get<TwitchConfiguration>()!;
 		}
 	}
 }
